@@ -1,0 +1,20 @@
+using Microsoft.CSharp.RuntimeBinder;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using UnitsNet;
+using UnitsNet.Units;
+namespace ApolloSolutionDefinition
+{
+	/// <summary>
+	/// 128-byte native layout, matching the other load types; keep Size in step with native code.
+	/// </summary>
+	[NativeCppClass]
+	[UnsafeValueType]
+	[StructLayout(LayoutKind.Sequential, Size = 128)]
+	public struct ElectricPotential
+	{
+		private long _nativeData;
+	}
+}

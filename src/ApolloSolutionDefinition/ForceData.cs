@@ -1,0 +1,19 @@
+using Apollo.SolutionDefinition;
+using Microsoft.CSharp.RuntimeBinder;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace ApolloSolutionDefinition
+{
+	/// <summary>
+	/// 32-byte native data layout; only the first long is named.
+	/// </summary>
+	[NativeCppClass]
+	[StructLayout(LayoutKind.Sequential, Size = 32)]
+	[UnsafeValueType]
+	public struct ForceData
+	{
+		private long _nativeData;
+	}
+}

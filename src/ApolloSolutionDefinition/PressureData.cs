@@ -1,0 +1,18 @@
+using Apollo.SolutionDefinition;
+using Microsoft.CSharp.RuntimeBinder;
+using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+namespace ApolloSolutionDefinition
+{
+	/// <summary>
+	/// 16-byte native data layout; the field covers half of it.
+	/// </summary>
+	[NativeCppClass]
+	[StructLayout(LayoutKind.Sequential, Size = 16)]
+	public struct PressureData
+	{
+		private long _nativeData;
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+
+namespace ApolloSolutionDefinitionManaged
+{
+    public partial class NormalContactDataWrapper : DataDefinition, Apollo.SolutionDefinition.INormalContact, IDisposable
+    {
+        bool _disposed;
+        readonly ApolloInterop.hm _value;
+
+        /// <summary>
+        /// Equality is by value: two wrappers are equal when Behavior, Algorithm and
+        /// PenalisationValue all match, whichever instances they are.
+        /// </summary>
+        public virtual bool Equals(NormalContactDataWrapper other)
+        {
+            if(ReferenceEquals(other, null))
+            {
+                return false;
+            }
+
+            if(ReferenceEquals(this, other))
+            {
+                return true;
+            }
+
+            // These must stay the same three members that GetHashCode combines, or equal objects
+            // could hash differently.
+            return (Behavior == other.Behavior && Algorithm == other.Algorithm && PenalisationValue.Equals(other.PenalisationValue));
+        }
+
+        public override bool Equals(object other)
+        {
+            return (other is NormalContactDataWrapper normalContactDataWmanaged && Equals(normalContactDataWmanaged));
+        }
+
+        public static bool operator ==(NormalContactDataWrapper left, NormalContactDataWrapper right)
+        {
+            // Two nulls compare equal; null against an instance does not.
+            if(ReferenceEquals(left, null))
+            {
+                return ReferenceEquals(right, null);
+            }
+
+            return left.Equals(right);
+        }
+
+        public static bool operator !=(NormalContactDataWrapper left, NormalContactDataWrapper right)
+        {
+            return !(left == right);
+        }
+
+        public override int GetHashCode()
+        {
+            return (Behavior, Algorithm, PenalisationValue).GetHashCode();
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if(disposing)
+            {
+                // The interop field is released only on explicit Dispose, never on the finalizer
+                // path.
+                _value.Dispose();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
