@@ -15,6 +15,14 @@ namespace ApolloSolutionDefinitionManaged
 
 		private readonly ApolloInterop.NativeInitialTemperature _value;
 
+		public Temperature Value
+		{
+			get
+			{
+				return Temperature.FromKelvins(_value.Kelvins);
+			}
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual bool Equals(InitialTemperatureDataWrapper other)
 		{

@@ -7,6 +7,21 @@ namespace ApolloSolutionDefinitionManaged
         bool _disposed;
         readonly ApolloInterop.hm _value;
 
+        public Apollo.SolutionDefinition.ContactBehavior Behavior
+        {
+            get { return NormalContactConversions.ToManaged(_value.Behavior); }
+        }
+
+        public Apollo.SolutionDefinition.ContactAlgorithm Algorithm
+        {
+            get { return NormalContactConversions.ToManaged(_value.Algorithm); }
+        }
+
+        public double PenalisationValue
+        {
+            get { return _value.PenalisationValue; }
+        }
+
         /// <summary>
         /// Equality is by value: two wrappers are equal when Behavior, Algorithm and
         /// PenalisationValue all match, whichever instances they are.

@@ -1,0 +1,10 @@
+namespace Apollo.SolutionDefinition
+{
+    public enum ContactAlgorithm
+    {
+        AlwaysMinimum,
+        MaximumTemperatureContact,
+        NormalRATContact,
+        Penalisation
+    }
+}

@@ -1,0 +1,9 @@
+namespace Apollo.SolutionDefinition
+{
+    public enum ContactBehavior
+    {
+        Closed,
+        Open,
+        PairedRegion
+    }
+}

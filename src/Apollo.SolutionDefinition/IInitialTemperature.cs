@@ -1,0 +1,6 @@
+namespace Apollo.SolutionDefinition
+{
+    public interface IInitialTemperature
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ApolloSolutionDefinition
+{
+	public enum ContactAlgorithm
+	{
+		AlwaysMinimum,
+		MaximumTemperatureContact,
+		NormalRATContact,
+		Penalisation
+	}
+}

@@ -1,0 +1,9 @@
+namespace ApolloSolutionDefinition
+{
+	public enum ContactBehavior
+	{
+		Closed,
+		Open,
+		PairedRegion
+	}
+}

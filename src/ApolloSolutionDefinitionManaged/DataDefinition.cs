@@ -1,0 +1,6 @@
+namespace ApolloSolutionDefinitionManaged
+{
+    public abstract class DataDefinition
+    {
+    }
+}
