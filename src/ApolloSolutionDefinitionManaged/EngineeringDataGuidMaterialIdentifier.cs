@@ -9,6 +9,11 @@ namespace ApolloSolutionDefinitionManaged
         /// </summary>
         ValueType _materialGuid;
 
+        public EngineeringDataGuidMaterialIdentifier(Guid materialGuid)
+        {
+            _materialGuid = materialGuid;
+        }
+
         public ValueType MaterialGuid
         {
             get { return _materialGuid; }

@@ -15,6 +15,11 @@ namespace ApolloSolutionDefinitionManaged
 
 		private readonly ApolloInterop.NativeInitialTemperature _value;
 
+		public InitialTemperatureDataWrapper(Temperature value)
+		{
+			_value = new ApolloInterop.NativeInitialTemperature(value.Kelvins);
+		}
+
 		public Temperature Value
 		{
 			get

@@ -7,6 +7,11 @@ namespace ApolloSolutionDefinitionManaged
     {
         readonly ApolloInterop.lv _initialTemperature;
 
+        public InitialTemperatureWrapper(ApolloInterop.lv initialTemperature)
+        {
+            _initialTemperature = initialTemperature;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if(disposing)

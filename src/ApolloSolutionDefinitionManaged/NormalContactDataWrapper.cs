@@ -7,6 +7,11 @@ namespace ApolloSolutionDefinitionManaged
         bool _disposed;
         readonly ApolloInterop.hm _value;
 
+        public NormalContactDataWrapper(Apollo.SolutionDefinition.ContactBehavior behavior, Apollo.SolutionDefinition.ContactAlgorithm algorithm, double penalisationValue)
+        {
+            _value = new ApolloInterop.hm(NormalContactConversions.ToUnmanaged(behavior), NormalContactConversions.ToUnmanaged(algorithm), penalisationValue);
+        }
+
         public Apollo.SolutionDefinition.ContactBehavior Behavior
         {
             get { return NormalContactConversions.ToManaged(_value.Behavior); }

@@ -84,6 +84,11 @@ namespace ApolloSolutionDefinitionManaged
     {
         readonly ApolloInterop.sg _normalContact;
 
+        internal NormalContactWrapper(ApolloInterop.sg normalContact)
+        {
+            _normalContact = normalContact;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if(disposing)
