@@ -5,9 +5,9 @@ namespace ApolloSolutionDefinitionManaged
     [Obsolete("InitialTemperatureWrapper class deprecated.  Please use TemperatureWrapper class with t=0 via the Time Manager for initial temperature.")]
     public class InitialTemperatureWrapper : TimeableSolutionItemWrapper, Apollo.SolutionDefinition.IInitialTemperature
     {
-        readonly ApolloInterop.lv _initialTemperature;
+        readonly ApolloInterop.NativeInitialTemperatureItem _initialTemperature;
 
-        public InitialTemperatureWrapper(ApolloInterop.lv initialTemperature)
+        public InitialTemperatureWrapper(ApolloInterop.NativeInitialTemperatureItem initialTemperature)
         {
             _initialTemperature = initialTemperature;
         }

@@ -5,11 +5,11 @@ namespace ApolloSolutionDefinitionManaged
     public partial class NormalContactDataWrapper : DataDefinition, Apollo.SolutionDefinition.INormalContact, IDisposable
     {
         bool _disposed;
-        readonly ApolloInterop.hm _value;
+        readonly ApolloInterop.NativeNormalContact _value;
 
         public NormalContactDataWrapper(Apollo.SolutionDefinition.ContactBehavior behavior, Apollo.SolutionDefinition.ContactAlgorithm algorithm, double penalisationValue)
         {
-            _value = new ApolloInterop.hm(NormalContactConversions.ToUnmanaged(behavior), NormalContactConversions.ToUnmanaged(algorithm), penalisationValue);
+            _value = new ApolloInterop.NativeNormalContact(NormalContactConversions.ToUnmanaged(behavior), NormalContactConversions.ToUnmanaged(algorithm), penalisationValue);
         }
 
         public Apollo.SolutionDefinition.ContactBehavior Behavior

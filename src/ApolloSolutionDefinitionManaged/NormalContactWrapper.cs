@@ -82,9 +82,9 @@ namespace ApolloSolutionDefinitionManaged
 
     class NormalContactWrapper : TimeableSolutionItemWrapper, Apollo.SolutionDefinition.INormalContact
     {
-        readonly ApolloInterop.sg _normalContact;
+        readonly ApolloInterop.NativeNormalContactItem _normalContact;
 
-        internal NormalContactWrapper(ApolloInterop.sg normalContact)
+        internal NormalContactWrapper(ApolloInterop.NativeNormalContactItem normalContact)
         {
             _normalContact = normalContact;
         }

@@ -44,7 +44,7 @@ namespace ApolloSolutionDefinitionManaged.Tests
 
         class FinalizingWrapper : InitialTemperatureWrapper
         {
-            public FinalizingWrapper(lv initialTemperature) : base(initialTemperature)
+            public FinalizingWrapper(NativeInitialTemperatureItem initialTemperature) : base(initialTemperature)
             {
             }
 
@@ -58,7 +58,7 @@ namespace ApolloSolutionDefinitionManaged.Tests
         public void SolutionItemReleasesItsDataOnlyOnDispose()
         {
             NativeInitialTemperature data = new NativeInitialTemperature(293.15);
-            FinalizingWrapper wrapper = new FinalizingWrapper(new lv(data));
+            FinalizingWrapper wrapper = new FinalizingWrapper(new NativeInitialTemperatureItem(data));
 
             wrapper.DisposeFromFinalizer();
             Assert.Equal(293.15, data.Kelvins);

@@ -49,7 +49,7 @@ namespace ApolloSolutionDefinitionManaged.Tests
 
         class FinalizingWrapper : NormalContactWrapper
         {
-            public FinalizingWrapper(sg normalContact) : base(normalContact)
+            public FinalizingWrapper(NativeNormalContactItem normalContact) : base(normalContact)
             {
             }
 
@@ -62,8 +62,8 @@ namespace ApolloSolutionDefinitionManaged.Tests
         [Fact]
         public void SolutionItemReleasesItsDataOnlyOnDispose()
         {
-            hm data = new hm(ApolloSolutionDefinition.ContactBehavior.Open, ApolloSolutionDefinition.ContactAlgorithm.AlwaysMinimum, 1.0);
-            FinalizingWrapper wrapper = new FinalizingWrapper(new sg(data));
+            NativeNormalContact data = new NativeNormalContact(ApolloSolutionDefinition.ContactBehavior.Open, ApolloSolutionDefinition.ContactAlgorithm.AlwaysMinimum, 1.0);
+            FinalizingWrapper wrapper = new FinalizingWrapper(new NativeNormalContactItem(data));
 
             wrapper.DisposeFromFinalizer();
             Assert.Equal(ApolloSolutionDefinition.ContactBehavior.Open, data.Behavior);

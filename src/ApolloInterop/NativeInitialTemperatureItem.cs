@@ -6,11 +6,11 @@ namespace ApolloInterop
     /// Stand-in for the native core's initial temperature solution item, which is not part of this
     /// project: it holds its data in managed memory and owns it.
     /// </summary>
-    public class lv : IDisposable
+    public class NativeInitialTemperatureItem : IDisposable
     {
         readonly NativeInitialTemperature _data;
 
-        public lv(NativeInitialTemperature data)
+        public NativeInitialTemperatureItem(NativeInitialTemperature data)
         {
             _data = data;
         }

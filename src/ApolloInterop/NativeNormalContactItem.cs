@@ -6,11 +6,11 @@ namespace ApolloInterop
     /// Stand-in for the native core's normal contact solution item, which is not part of this
     /// project: it holds its data in managed memory and owns it.
     /// </summary>
-    internal class sg : IDisposable
+    internal class NativeNormalContactItem : IDisposable
     {
-        readonly hm _data;
+        readonly NativeNormalContact _data;
 
-        public sg(hm data)
+        public NativeNormalContactItem(NativeNormalContact data)
         {
             _data = data;
         }

@@ -6,14 +6,14 @@ namespace ApolloInterop
     /// Stand-in for the native core's normal contact data, which is not part of this project: the
     /// values are kept in managed memory.
     /// </summary>
-    internal class hm : IDisposable
+    internal class NativeNormalContact : IDisposable
     {
         bool _disposed;
         readonly ApolloSolutionDefinition.ContactBehavior _behavior;
         readonly ApolloSolutionDefinition.ContactAlgorithm _algorithm;
         readonly double _penalisationValue;
 
-        public hm(ApolloSolutionDefinition.ContactBehavior behavior, ApolloSolutionDefinition.ContactAlgorithm algorithm, double penalisationValue)
+        public NativeNormalContact(ApolloSolutionDefinition.ContactBehavior behavior, ApolloSolutionDefinition.ContactAlgorithm algorithm, double penalisationValue)
         {
             _behavior = behavior;
             _algorithm = algorithm;
