@@ -50,7 +50,7 @@ namespace ApolloSolutionDefinitionManaged
 
         public override bool Equals(object other)
         {
-            return (other is NormalContactDataWrapper normalContactDataWmanaged && Equals(normalContactDataWmanaged));
+            return (other is NormalContactDataWrapper otherWrapper && Equals(otherWrapper));
         }
 
         public static bool operator ==(NormalContactDataWrapper left, NormalContactDataWrapper right)
