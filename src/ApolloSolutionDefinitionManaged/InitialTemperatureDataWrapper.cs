@@ -43,7 +43,7 @@ namespace ApolloSolutionDefinitionManaged
 			}
 			// Only Value is compared. Wrappers over different native data are equal when their
 			// temperatures match.
-			return new ValueTuple<Temperature>(Value).Equals(new ValueTuple<Temperature>(other.Value));
+			return Value.Equals(other.Value);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -72,9 +72,8 @@ namespace ApolloSolutionDefinitionManaged
 
 		public override int GetHashCode()
 		{
-			// This hashes the same single-element tuple Equals compares, so equal wrappers always
-			// hash alike.
-			return new ValueTuple<Temperature>(Value).GetHashCode();
+			// This hashes the same Value that Equals compares, so equal wrappers always hash alike.
+			return Value.GetHashCode();
 		}
 
 		public void gom()
