@@ -7,7 +7,6 @@ using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using UnitsNet;
 using UnitsNet.Units;
-using UnitsNet.Units;
 namespace ApolloSolutionDefinition
 {
 	/// <summary>
